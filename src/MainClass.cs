@@ -17,7 +17,7 @@ partial class MainClass {
                  // The requested name doubles as the resource key; a missing or unloadable
                  // resource is ignored, and the handler then returns null.
                  Assembly ass=Assembly.Load((byte[])(rm.GetObject(n)));
-                list[ass.FullName]=ass;
+                list[n]=list[ass.FullName]=ass;
             } catch {
             }
         Assembly found;
@@ -44,6 +44,11 @@ partial class MainClass {
         Application.SetCompatibleTextRenderingDefault(false);
         MainClass m=new MainClass();
         m.RunCode(a);
+    }
+
+    void RunCode(string[] a) {
+        sr=new ScriptEngine();
+        sr.Run(a);
     }
 
 }
