@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Produire;
 
 partial class MainClass {
-    static private ScriptEngine sr;
+    static private ScriptEngine engine;
     static Dictionary<string, Assembly> list=new Dictionary<string, Assembly>();
     static ResourceManager rm=new ResourceManager("anybody_setup_xdoc2txt_200", typeof (MainClass).Assembly);
     static Assembly Resolve(object a, ResolveEventArgs b) {
@@ -47,8 +47,8 @@ partial class MainClass {
     }
 
     void RunCode(string[] a) {
-        sr=new ScriptEngine();
-        sr.Run(a);
+        engine=new ScriptEngine();
+        engine.Run(a);
     }
 
 }
