@@ -10,8 +10,8 @@ partial class MainClass {
     static private ScriptEngine engine;
     static Dictionary<string, Assembly> list=new Dictionary<string, Assembly>();
     static ResourceManager rm=new ResourceManager("anybody_setup_xdoc2txt_200", typeof (MainClass).Assembly);
-    static Assembly Resolve(object a, ResolveEventArgs b) {
-        string n=b.Name;
+    static Assembly Resolve(object sender, ResolveEventArgs args) {
+        string n=args.Name;
         if (!list.ContainsKey(n))
             try {
                  // The requested name doubles as the resource key; a missing or unloadable
